@@ -6,7 +6,6 @@ using Plf.Ramco.WebCallout.Interface;
 using System.Xml;
 
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.WorkingDirectory;
 
 namespace ScreenCallout
 {
