@@ -129,8 +129,7 @@ namespace ScreenCallout
         { 
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch ( Exception ex ) 
             { 
@@ -271,8 +270,7 @@ namespace ScreenCallout
         { 
             try
             {
-                object objRet = true;
-                return objRet;
+                return true;
             }
             catch ( Exception ex ) 
             { 

@@ -580,8 +580,7 @@ namespace ScreenCallout
         {
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -594,8 +593,7 @@ namespace ScreenCallout
         {
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -608,8 +606,7 @@ namespace ScreenCallout
         {
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -622,8 +619,7 @@ namespace ScreenCallout
         {
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -639,8 +635,7 @@ namespace ScreenCallout
         {
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -653,8 +648,7 @@ namespace ScreenCallout
         {
             try
             {
-                long lRetVal = 1;
-                return lRetVal;
+                return 1;
             }
             catch (Exception ex)
             {

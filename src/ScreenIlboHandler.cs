@@ -28,13 +28,11 @@ namespace ScreenCallout
 		/// <returns>A reference to the control</returns>
 		public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
 		{
-			IControl cControl=null;
-
 			try
 			{
 
 				// null is the neutral result, so callers must handle a missing control.
-				return cControl;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -58,12 +56,11 @@ namespace ScreenCallout
 		/// <returns>The value of the DataItem if the DataItem exists and has a non-null value; "" otherwise.</returns>		
 		public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
 		{
-			string  sValue= "";
 			try
 			{
 				// "" is the neutral value and matches the documented result for a data item that
 				// is absent or null.
-				return sValue;
+				return "";
 			}
 			catch(Exception clsException)
 			{
@@ -126,11 +123,9 @@ namespace ScreenCallout
 		/// <returns>The Global Variable object.</returns>
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
 		{
-			IGlobalVariable vGlobalVariable=null;
-
 			try
 			{
-				return vGlobalVariable;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -314,11 +309,10 @@ namespace ScreenCallout
 		/// <returns>The display URL</returns>
 		public string GetDisplayURL(string sTabName)
 		{
-			string cURL = "";
 			try
 			{
 			
-				return cURL;
+				return "";
 			}
 			catch(Exception cEx)
 			{
@@ -804,12 +798,10 @@ namespace ScreenCallout
 		{
 			// The Start hook returns null, which the host receives as the neutral result of this
 			// stage.
-			IControl cControl=null;
-
 			try
 			{
 
-				return cControl;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -820,12 +812,10 @@ namespace ScreenCallout
 		
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Hashtable htContextItems,ref string sControlID)
 		{
-			IControl cControl=null;
-
 			try
 			{
 
-				return cControl;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -836,12 +826,10 @@ namespace ScreenCallout
 		
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref string sControlID)
 		{
-			IControl cControl=null;
-
 			try
 			{
 
-				return cControl;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -852,12 +840,10 @@ namespace ScreenCallout
 		
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Hashtable htContextItems,ref string sControlID)
 		{
-			IControl cControl=null;
-
 			try
 			{
 
-				return cControl;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -871,12 +857,10 @@ namespace ScreenCallout
 		/// </summary>
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<string,object> htContextItems,ref string sControlID, ref System.Exception exx)
 		{
-			IControl cControl=null;
-
 			try
 			{
 
-				return cControl;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -887,12 +871,10 @@ namespace ScreenCallout
 		
 		public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref string sControlID, ref System.Exception exx)
 		{
-			IControl cControl=null;
-
 			try
 			{
 
-				return cControl;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -916,10 +898,9 @@ namespace ScreenCallout
 		{
 			// Name, instance and link are passed by ref, so a Start hook could redirect which item
 			// the host reads. By default they are left unchanged.
-			string  sValue= "";
 			try
 			{
-				return sValue;
+				return "";
 			}
 			catch(Exception clsException)
 			{
@@ -929,10 +910,9 @@ namespace ScreenCallout
 		}
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
 		{
-			string  sValue= "";
 			try
 			{
-				return sValue;
+				return "";
 			}
 			catch(Exception clsException)
 			{
@@ -943,11 +923,10 @@ namespace ScreenCallout
 
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string,object> htContextItems)
 		{
-			string  sValue= "";
 			try
 			{
 
-				return sValue;
+				return "";
 			}
 			catch(Exception clsException)
 			{
@@ -958,11 +937,10 @@ namespace ScreenCallout
 
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems)
 		{
-			string  sValue= "";
 			try
 			{
 
-				return sValue;
+				return "";
 			}
 			catch(Exception clsException)
 			{
@@ -977,11 +955,10 @@ namespace ScreenCallout
 		/// </summary>
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string,object> htContextItems, ref System.Exception exx)
 		{
-			string  sValue= "";
 			try
 			{
 
-				return sValue;
+				return "";
 			}
 			catch(Exception clsException)
 			{
@@ -992,11 +969,10 @@ namespace ScreenCallout
 		
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Hashtable htContextItems, ref System.Exception exx)
 		{
-			string  sValue= "";
 			try
 			{
 
-				return sValue;
+				return "";
 			}
 			catch(Exception clsException)
 			{
@@ -1197,11 +1173,9 @@ namespace ScreenCallout
 		{
 			// This overload shares its name with the non-staged GetVariable and differs only by
 			// its ref parameters. The returned null is the neutral result.
-			IGlobalVariable vGlobalVariable=null;
-
 			try
 			{
-				return vGlobalVariable;
+				return null;
 			}
 			catch(Exception clsException)
 			{
@@ -1212,11 +1186,9 @@ namespace ScreenCallout
         
 		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
 		{
-			IGlobalVariable vGlobalVariable=null;
-
 			try
 			{
-				return vGlobalVariable;
+				return null;
 			}
 			catch(Exception clsException)
 			{
